@@ -917,6 +917,7 @@ namespace VS08_FLPRO_V40
     {
       buff_copy buffCopy = new buff_copy();
       buffCopy.ShowDialog();
+      timer1_Tick(sender, e);
     }
 
     private void toolbSwap_Click(object sender, EventArgs e)
@@ -925,6 +926,140 @@ namespace VS08_FLPRO_V40
 
     private void tabControl2_Click(object sender, EventArgs e)
     {
+    }
+
+    private void buff_edit_Load(object sender, EventArgs e)
+    {
+      labTotalAddr.Text = "0000 0000-" + Module1.decToHex(Module1.buffFlash.Length - 1);
+      if (Module1.buffSecurity.Length > 0)
+      {
+        label10.Text = "0000 0000-" + Module1.decToHex(Module1.buffSecurity.Length - 1);
+        tabControl2.Visible = false;
+      }
+      vScrollBar1.SmallChange = 16;
+      vScrollBar1.LargeChange = 256;
+      comboMode_SelectedIndexChanged(sender, e);
+      tabControl1_Click(sender, e);
+    }
+
+    private void tabControl1_Click(object sender, EventArgs e)
+    {
+      sel_falsh_key = (byte) tabControl1.SelectedIndex;
+      Module1.buffShow = sel_falsh_key == 0 ? Module1.buffFlash : Module1.buffSecurity;
+      Module1.buffCurrentAddr = 0;
+      Module1.NewbuffCurrentAddr = 0;
+      TextCurrentAddr.Text = " " + Module1.decToHex(0);
+      vScrollBar1.Value = 0;
+      vScrollBar1.Maximum = Module1.buffShow.Length - 1;
+      timer1.Enabled = true;
+    }
+
+    private void Test()
+    {
+      byte[] buff = Module1.buffShow;
+      int addr = (int) Module1.buffCurrentAddr;
+      string textAddr = "";
+      string textData = "";
+      string textAscii = "";
+      for (int line = addr; line < addr + 256 && line < buff.Length; line += 16)
+      {
+        if (line > addr)
+        {
+          textAddr += "\n";
+          textData += "\n";
+          textAscii += "\n";
+        }
+        textAddr += Module1.decToHex(line).Replace(' ', '-');
+        for (int index = line; index < line + 16 && index < buff.Length; ++index)
+        {
+          textData += " " + buff[index].ToString("X2");
+          textAscii += buff[index] >= 32 && buff[index] <= 126 ? (char) buff[index] : '.';
+        }
+      }
+      StatLoad = 1;
+      richTextAddr.Text = textAddr;
+      richTextData.Text = textData;
+      richTextAscii.Text = textAscii;
+      StatLoad = 0;
+    }
+
+    private void vScrollBar1_ValueChanged_1(object sender, EventArgs e)
+    {
+      int num = Math.Min(vScrollBar1.Value, Module1.buffShow.Length - 256);
+      Module1.buffCurrentAddr = (uint) (Math.Max(num, 0) / 16 * 16);
+      timer1_Tick(sender, e);
+    }
+
+    private void richTextData_MouseWheel(object sender, MouseEventArgs e)
+    {
+      int num = Math.Min(vScrollBar1.Value - e.Delta / 120 * 16, vScrollBar1.Maximum - vScrollBar1.LargeChange + 1);
+      vScrollBar1.Value = Math.Max(num, vScrollBar1.Minimum);
+    }
+
+    private void richTextData_TextChanged(object sender, EventArgs e)
+    {
+      if (Module1.LoadBufTrue == 1 || StatLoad == 1 || comboMode.Text != "Edit")
+        return;
+      chDataWork = 1;
+      int start = richTextData.SelectionStart - 1;
+      int line = richTextData.GetLineFromCharIndex(start);
+      int column = start - richTextData.GetFirstCharIndexFromLine(line);
+      int index = (int) Module1.buffCurrentAddr + line * 16 + column / 3;
+      int num = start < 0 ? -1 : "0123456789ABCDEF".IndexOf(char.ToUpper(richTextData.Text[start]));
+      if (column < 48 && index < Module1.buffShow.Length)
+      {
+        if (num >= 0 && column % 3 == 2)
+        {
+          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 240 | num);
+          column += 2;
+        }
+        else if (num >= 0)
+        {
+          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 15 | num << 4);
+          column = column / 3 * 3 + 2;
+        }
+        if (column >= 48)
+        {
+          column = line < 15 ? 1 : 47;
+          line = Math.Min(line + 1, 15);
+        }
+        Test();
+        DispCurrentAddr(16, line + 1, column + 1);
+      }
+      else
+        Test();
+      chDataWork = 0;
+    }
+
+    private void DispAsciiCurrentAddr(int TotalLine, int currLine, int column)
+    {
+      int index = (int) Module1.buffCurrentAddr + currLine * 16 - 16 + column - 1;
+      int start1 = currLine * 17 - 17 + column - 1;
+      int start2 = currLine * 49 - 49 + column * 3 - 2;
+      if (AsciiWrite == 1 && index < Module1.buffShow.Length)
+      {
+        Module1.buffShow[index] = (byte) richTextAscii.Text[start1];
+        Test();
+      }
+      richTextAscii.SelectionStart = ascii_col;
+      richTextAscii.SelectionLength = 1;
+      richTextAscii.SelectionBackColor = Color.White;
+      richTextData.SelectionStart = start2;
+      richTextData.SelectionLength = 2;
+      richTextAscii.SelectionStart = start1;
+      richTextAscii.SelectionLength = 1;
+      richTextAscii.SelectionBackColor = Color.YellowGreen;
+      ascii_col = start1;
+      data_col = start2;
+      Module1.NewbuffCurrentAddr = (uint) index;
+      TextCurrentAddr.Text = " " + Module1.decToHex(index);
+    }
+
+    private void toolbFill_Click(object sender, EventArgs e)
+    {
+      buff_fill buffFill = new buff_fill();
+      buffFill.ShowDialog();
+      timer1_Tick(sender, e);
     }
   }
 }

@@ -921,5 +921,22 @@ namespace VS08_FLPRO_V40
 
         }
 
+        private void info_Load(object sender, EventArgs e)
+        {
+            this.textBox4.Text = Module1.ChipManuf;
+            this.textBox3.Text = Module1.ChipType;
+            this.textBox1.Text = Module1.buffFlash.Length.ToString();
+            this.label3.Text = Module1.ChipVolt;
+            this.label1.Text = Module1.ChipPacking;
+            DispManufImages(Module1.ChipManuf);
+            bool so24 = Module1.ChipType.Contains("24C");
+            bool so93 = !so24 && Module1.ChipType.Contains("93C");
+            bool so16 = !so24 && !so93 && Module1.ChipPacking.Contains("16");
+            this.pictureBox3.Visible = so24;
+            this.pictureBox4.Visible = so93;
+            this.pictureBox2.Visible = so16;
+            this.pictureBox1.Visible = !so24 && !so93 && !so16;
+        }
+
     }
 }
