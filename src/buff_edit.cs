@@ -938,6 +938,12 @@ namespace VS08_FLPRO_V40
       }
       vScrollBar1.SmallChange = 16;
       vScrollBar1.LargeChange = 256;
+      if (Type.GetType("Mono.Runtime") != null)
+      {
+        richTextAscii.MaxLength = int.MaxValue; // Mono miscounts a multi-line text's length
+        richTextAscii.WordWrap = false; // and, without MS Gothic, a wider font would wrap a line
+        richTextData.WordWrap = false;
+      }
       comboMode_SelectedIndexChanged(sender, e);
       tabControl1_Click(sender, e);
     }
