@@ -54,6 +54,7 @@ namespace VS08_FLPRO_V40.Tests
 
     // Clicks a toolbar button, types the values into its dialog's boxes and presses OK.
     // Returns the text of the message box that refused them (the dialog is then cancelled), else null.
+    // Mono shows a message box as a MessageBoxForm; OK is posted, as a timer does not tick while its handler runs.
     public static string Dialog(buff_edit editor, string button, params string[] values)
     {
       string message = null;
