@@ -1040,25 +1040,13 @@ namespace VS08_FLPRO_V40
     private void DispAsciiCurrentAddr(int TotalLine, int currLine, int column)
     {
       int index = (int) Module1.buffCurrentAddr + currLine * 16 - 16 + column - 1;
-      int start1 = currLine * 17 - 17 + column - 1;
-      int start2 = currLine * 49 - 49 + column * 3 - 2;
       if (AsciiWrite == 1 && index < Module1.buffShow.Length)
       {
-        Module1.buffShow[index] = (byte) richTextAscii.Text[start1];
+        Module1.buffShow[index] = (byte) richTextAscii.Text[currLine * 17 - 17 + column - 1];
         Test();
       }
-      richTextAscii.SelectionStart = ascii_col;
-      richTextAscii.SelectionLength = 1;
-      richTextAscii.SelectionBackColor = Color.White;
-      richTextData.SelectionStart = start2;
+      DispCurrentAddr(TotalLine, currLine, column * 3 - 2);
       richTextData.SelectionLength = 2;
-      richTextAscii.SelectionStart = start1;
-      richTextAscii.SelectionLength = 1;
-      richTextAscii.SelectionBackColor = Color.YellowGreen;
-      ascii_col = start1;
-      data_col = start2;
-      Module1.NewbuffCurrentAddr = (uint) index;
-      TextCurrentAddr.Text = " " + Module1.decToHex(index);
     }
 
     private void toolbFill_Click(object sender, EventArgs e)
