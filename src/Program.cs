@@ -18,7 +18,6 @@ namespace VS08_FLPRO_V40
         Module1.buffFlash[i] = byte.MaxValue;
       for (int i = 0; i < Module1.buffSecurity.Length; ++i)
         Module1.buffSecurity[i] = byte.MaxValue;
-      Module1.buffShow = Module1.buffFlash;
       new info().ShowDialog();
       Application.Run(new buff_edit());
     }
