@@ -901,6 +901,8 @@ namespace VS08_FLPRO_V40
         textLine.Text = fromCharIndex2.ToString();
         textColnum.Text = start.ToString();
         textTotalLine.Text = fromCharIndex1.ToString();
+        if (start == 49)
+          start = 48;
         Module1.LoadBufTrue = 1;
         richTextData.SelectionStart = data_col;
         richTextData.SelectionLength = 2;

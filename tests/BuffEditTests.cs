@@ -92,6 +92,12 @@ namespace VS08_FLPRO_V40.Tests
         data.SelectedText = "0";
         Assert.Equal(0xF0, Module1.buffFlash[0x0F]);
         Assert.Equal(" 0000 0010", current.Text);
+        data.SelectionStart = 49 + 48;
+        Ui.Raise(data, "Click");
+        Assert.Equal(" 0000 001F", current.Text);
+        data.SelectedText = "3";
+        Assert.Equal(0xF3, Module1.buffFlash[0x1F]);
+        Assert.Equal(0xFF, Module1.buffFlash[0x10]);
       }
     }
 
