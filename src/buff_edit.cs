@@ -61,6 +61,7 @@ namespace VS08_FLPRO_V40
     private int AsciiCick = 0;
     private int StatLoad = 0;
     private int chDataWork = 0;
+    private int AsciiLength = 0;
     private int ascii_col = 0;
     private int data_col = 0;
     private byte sel_falsh_key = 0;
@@ -988,6 +989,7 @@ namespace VS08_FLPRO_V40
       richTextAddr.Text = textAddr;
       richTextData.Text = textData;
       richTextAscii.Text = textAscii;
+      AsciiLength = textAscii.Length;
       StatLoad = 0;
     }
 
@@ -1044,10 +1046,12 @@ namespace VS08_FLPRO_V40
       int index = (int) Module1.buffCurrentAddr + currLine * 16 - 16 + column - 1;
       if (AsciiWrite == 1 && index < Module1.buffShow.Length)
       {
-        Module1.buffShow[index] = (byte) richTextAscii.Text[currLine * 17 - 17 + column - 1];
+        int start = currLine * 17 - 17 + column - 1;
+        if (richTextAscii.SelectionStart == start + 1 && richTextAscii.TextLength >= AsciiLength) // a typed character, not Enter or a deleting key
+          Module1.buffShow[index] = (byte) richTextAscii.Text[start];
         Test();
       }
-      DispCurrentAddr(TotalLine, currLine, column * 3 - 2);
+      DispCurrentAddr(TotalLine, Math.Min(currLine, richTextAddr.Lines.Length), column * 3 - 2); // Enter on the last line puts the caret below the view
       richTextData.SelectionLength = 2;
     }
 

@@ -139,6 +139,19 @@ namespace VS08_FLPRO_V40.Tests
         ascii.SelectedText = "z";
         Assert.Equal((byte) 'z', Module1.buffFlash[0x0F]);
         Assert.Equal(" 0000 0010", current.Text);
+        byte[] before = Module1.buffFlash.ToArray();
+        ascii.SelectionStart = 17 + 5;
+        Ui.Raise(ascii, "Click");
+        ascii.SelectedText = ""; // Backspace or Delete
+        Assert.Equal("................", ascii.Lines[1]);
+        ascii.SelectionStart = 17 + 5;
+        Ui.Raise(ascii, "Click");
+        ascii.SelectedText = "\n"; // Enter
+        ascii.SelectionStart = 15 * 17 + 5;
+        Ui.Raise(ascii, "Click");
+        ascii.SelectedText = "\n";
+        Assert.Equal(" 0000 00F0", current.Text);
+        Assert.Equal(before, Module1.buffFlash);
       }
     }
   }
