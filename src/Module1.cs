@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 
 namespace VS08_FLPRO_V40
@@ -25,7 +24,7 @@ namespace VS08_FLPRO_V40
     public static int hexToDec(string text)
     {
       int value;
-      if (!int.TryParse(text.Replace(" ", ""), NumberStyles.AllowHexSpecifier, (IFormatProvider) null, out value))
+      if (!int.TryParse(text.Replace(" ", ""), NumberStyles.AllowHexSpecifier, null, out value))
         return -1;
       return value;
     }

@@ -65,7 +65,7 @@ namespace VS08_FLPRO_V40
     private int ascii_col = 0;
     private int data_col = 0;
     private byte sel_falsh_key = 0;
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
 
     public buff_edit()
     {
@@ -166,13 +166,13 @@ namespace VS08_FLPRO_V40
       tabControl1.SuspendLayout();
       SuspendLayout();
       groupBox2.BackColor = System.Drawing.SystemColors.Control;
-      groupBox2.Controls.Add((System.Windows.Forms.Control) TextCurrentAddr);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) label6);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) comboFormat);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) label3);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) comboMode);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) label2);
-      groupBox2.Controls.Add((System.Windows.Forms.Control) label1);
+      groupBox2.Controls.Add(TextCurrentAddr);
+      groupBox2.Controls.Add(label6);
+      groupBox2.Controls.Add(comboFormat);
+      groupBox2.Controls.Add(label3);
+      groupBox2.Controls.Add(comboMode);
+      groupBox2.Controls.Add(label2);
+      groupBox2.Controls.Add(label1);
       groupBox2.Location = new System.Drawing.Point(22, 63);
       groupBox2.Margin = new System.Windows.Forms.Padding(0);
       groupBox2.Name = "groupBox2";
@@ -203,9 +203,9 @@ namespace VS08_FLPRO_V40
       comboFormat.FormattingEnabled = true;
       comboFormat.Items.AddRange(new object[3]
       {
-        (object) "8Bit",
-        (object) "16Bit",
-        (object) "32Bit"
+        "8Bit",
+        "16Bit",
+        "32Bit"
       });
       comboFormat.Location = new System.Drawing.Point(523, 12);
       comboFormat.Margin = new System.Windows.Forms.Padding(2);
@@ -227,8 +227,8 @@ namespace VS08_FLPRO_V40
       comboMode.FormattingEnabled = true;
       comboMode.Items.AddRange(new object[2]
       {
-        (object) "Edit",
-        (object) "View(Read Only)"
+        "Edit",
+        "View(Read Only)"
       });
       comboMode.Location = new System.Drawing.Point(325, 12);
       comboMode.Margin = new System.Windows.Forms.Padding(2);
@@ -291,7 +291,7 @@ namespace VS08_FLPRO_V40
       labTotalAddr.Size = new System.Drawing.Size(133, 17);
       labTotalAddr.TabIndex = 61;
       labTotalAddr.Text = "0000 0000-001F FFFF";
-      groupBox3.Controls.Add((System.Windows.Forms.Control) toolStrip1);
+      groupBox3.Controls.Add(toolStrip1);
       groupBox3.Location = new System.Drawing.Point(22, 2);
       groupBox3.Margin = new System.Windows.Forms.Padding(2);
       groupBox3.Name = "groupBox3";
@@ -303,17 +303,17 @@ namespace VS08_FLPRO_V40
       toolStrip1.ImageScalingSize = new System.Drawing.Size(32, 32);
       toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[12]
       {
-        (System.Windows.Forms.ToolStripItem) toolbGotoAddr,
+        toolbGotoAddr,
         toolStripSeparator6,
-        (System.Windows.Forms.ToolStripItem) toolbSearch,
+        toolbSearch,
         toolStripSeparator1,
-        (System.Windows.Forms.ToolStripItem) toolbCopy,
+        toolbCopy,
         toolStripSeparator2,
-        (System.Windows.Forms.ToolStripItem) toolbFill,
+        toolbFill,
         toolStripSeparator3,
-        (System.Windows.Forms.ToolStripItem) toolbLogic,
+        toolbLogic,
         toolStripSeparator4,
-        (System.Windows.Forms.ToolStripItem) toolbSwap,
+        toolbSwap,
         toolStripSeparator5
       });
       toolStrip1.Location = new System.Drawing.Point(3, 17);
@@ -386,15 +386,15 @@ namespace VS08_FLPRO_V40
       toolbSwap.Click += new System.EventHandler(toolbSwap_Click);
       toolStripSeparator5.Name = "toolStripSeparator5";
       toolStripSeparator5.Size = new System.Drawing.Size(6, 39);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) richTextBox2);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) richTextBox1);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) richTextBox3);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) textTotalLine);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) label8);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) label7);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) textColnum);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) label5);
-      groupBox4.Controls.Add((System.Windows.Forms.Control) textLine);
+      groupBox4.Controls.Add(richTextBox2);
+      groupBox4.Controls.Add(richTextBox1);
+      groupBox4.Controls.Add(richTextBox3);
+      groupBox4.Controls.Add(textTotalLine);
+      groupBox4.Controls.Add(label8);
+      groupBox4.Controls.Add(label7);
+      groupBox4.Controls.Add(textColnum);
+      groupBox4.Controls.Add(label5);
+      groupBox4.Controls.Add(textLine);
       groupBox4.Location = new System.Drawing.Point(22, 487);
       groupBox4.Margin = new System.Windows.Forms.Padding(2);
       groupBox4.Name = "groupBox4";
@@ -489,20 +489,20 @@ namespace VS08_FLPRO_V40
       timer1.Interval = 50;
       timer1.Tick += new System.EventHandler(timer1_Tick);
       groupBox5.BackColor = System.Drawing.Color.White;
-      groupBox5.Controls.Add((System.Windows.Forms.Control) tabControl2);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) richTextData);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) vScrollBar1);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) richTextBox4);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) richTextAddr);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) richTextAscii);
-      groupBox5.Controls.Add((System.Windows.Forms.Control) tabControl1);
+      groupBox5.Controls.Add(tabControl2);
+      groupBox5.Controls.Add(richTextData);
+      groupBox5.Controls.Add(vScrollBar1);
+      groupBox5.Controls.Add(richTextBox4);
+      groupBox5.Controls.Add(richTextAddr);
+      groupBox5.Controls.Add(richTextAscii);
+      groupBox5.Controls.Add(tabControl1);
       groupBox5.Location = new System.Drawing.Point(22, 135);
       groupBox5.Margin = new System.Windows.Forms.Padding(2);
       groupBox5.Name = "groupBox5";
       groupBox5.Size = new System.Drawing.Size(599, 348);
       groupBox5.TabIndex = 89;
       groupBox5.TabStop = false;
-      tabControl2.Controls.Add((System.Windows.Forms.Control) tabPage3);
+      tabControl2.Controls.Add(tabPage3);
       tabControl2.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 134);
       tabControl2.Location = new System.Drawing.Point(4, 11);
       tabControl2.Name = "tabControl2";
@@ -590,8 +590,8 @@ namespace VS08_FLPRO_V40
       richTextAscii.Text = " ................ ";
       richTextAscii.Click += new System.EventHandler(richTextAscii_Click_1);
       richTextAscii.TextChanged += new System.EventHandler(richTextAscii_TextChanged_1);
-      tabControl1.Controls.Add((System.Windows.Forms.Control) tabPage1);
-      tabControl1.Controls.Add((System.Windows.Forms.Control) tabPage2);
+      tabControl1.Controls.Add(tabPage1);
+      tabControl1.Controls.Add(tabPage2);
       tabControl1.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 134);
       tabControl1.Location = new System.Drawing.Point(4, 11);
       tabControl1.Name = "tabControl1";
@@ -609,7 +609,7 @@ namespace VS08_FLPRO_V40
       tabPage1.Size = new System.Drawing.Size(576, 2);
       tabPage1.TabIndex = 0;
       tabPage1.Text = "Flash";
-      tabPage2.BackColor = System.Drawing.Color.FromArgb((int) byte.MaxValue, (int) byte.MaxValue, 128);
+      tabPage2.BackColor = System.Drawing.Color.FromArgb(255, 255, 128);
       tabPage2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
       tabPage2.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 134);
       tabPage2.Location = new System.Drawing.Point(4, 26);
@@ -621,14 +621,14 @@ namespace VS08_FLPRO_V40
       this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(640, 517);
-      this.Controls.Add((System.Windows.Forms.Control) label10);
-      this.Controls.Add((System.Windows.Forms.Control) groupBox5);
-      this.Controls.Add((System.Windows.Forms.Control) label9);
-      this.Controls.Add((System.Windows.Forms.Control) groupBox4);
-      this.Controls.Add((System.Windows.Forms.Control) label4);
-      this.Controls.Add((System.Windows.Forms.Control) labTotalAddr);
-      this.Controls.Add((System.Windows.Forms.Control) groupBox3);
-      this.Controls.Add((System.Windows.Forms.Control) groupBox2);
+      this.Controls.Add(label10);
+      this.Controls.Add(groupBox5);
+      this.Controls.Add(label9);
+      this.Controls.Add(groupBox4);
+      this.Controls.Add(label4);
+      this.Controls.Add(labTotalAddr);
+      this.Controls.Add(groupBox3);
+      this.Controls.Add(groupBox2);
       this.Icon = (System.Drawing.Icon) resources.GetObject("$this.Icon");
       this.MaximizeBox = false;
       this.MinimizeBox = false;

@@ -81,14 +81,14 @@ namespace VS08_FLPRO_V40
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.CancelButton = buttonCancel;
       this.ClientSize = new System.Drawing.Size(276, 146);
-      this.Controls.Add((System.Windows.Forms.Control) label1);
-      this.Controls.Add((System.Windows.Forms.Control) textStart);
-      this.Controls.Add((System.Windows.Forms.Control) label2);
-      this.Controls.Add((System.Windows.Forms.Control) textEnd);
-      this.Controls.Add((System.Windows.Forms.Control) label3);
-      this.Controls.Add((System.Windows.Forms.Control) textValue);
-      this.Controls.Add((System.Windows.Forms.Control) buttonOK);
-      this.Controls.Add((System.Windows.Forms.Control) buttonCancel);
+      this.Controls.Add(label1);
+      this.Controls.Add(textStart);
+      this.Controls.Add(label2);
+      this.Controls.Add(textEnd);
+      this.Controls.Add(label3);
+      this.Controls.Add(textValue);
+      this.Controls.Add(buttonOK);
+      this.Controls.Add(buttonCancel);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       this.MaximizeBox = false;
       this.MinimizeBox = false;
@@ -116,7 +116,7 @@ namespace VS08_FLPRO_V40
         text = "End address is before Start address.";
       else if (end >= buff.Length)
         text = "End address is past the buffer's end, " + Module1.decToHex(buff.Length - 1) + ".";
-      else if (value > (int) byte.MaxValue)
+      else if (value > byte.MaxValue)
         text = "Value must be 00 to FF.";
       if (text != null)
       {

@@ -51,10 +51,10 @@ namespace VS08_FLPRO_V40
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.CancelButton = buttonCancel;
       this.ClientSize = new System.Drawing.Size(212, 90);
-      this.Controls.Add((System.Windows.Forms.Control) label1);
-      this.Controls.Add((System.Windows.Forms.Control) textAddr);
-      this.Controls.Add((System.Windows.Forms.Control) buttonOK);
-      this.Controls.Add((System.Windows.Forms.Control) buttonCancel);
+      this.Controls.Add(label1);
+      this.Controls.Add(textAddr);
+      this.Controls.Add(buttonOK);
+      this.Controls.Add(buttonCancel);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
       this.MaximizeBox = false;
       this.MinimizeBox = false;
