@@ -82,7 +82,7 @@ namespace VS08_FLPRO_V40
       }
     }
 
-    private void cvy() {
+    private void DisposeComponents() {
       if (components == null)
         return;
       components.Dispose();
@@ -94,7 +94,7 @@ namespace VS08_FLPRO_V40
       {
         try
         {
-          cvy();
+          DisposeComponents();
         }
         finally
         {
@@ -804,7 +804,7 @@ namespace VS08_FLPRO_V40
     {
       timer1.Enabled = false;
       Module1.LoadBufTrue = 1;
-      Test();
+      DispBuff();
       Module1.LoadBufTrue = 0;
     }
 
@@ -963,7 +963,7 @@ namespace VS08_FLPRO_V40
       timer1.Enabled = true;
     }
 
-    private void Test()
+    private void DispBuff()
     {
       byte[] buff = Module1.buffShow;
       int addr = (int) Module1.buffCurrentAddr;
@@ -1033,11 +1033,11 @@ namespace VS08_FLPRO_V40
           column = line < 15 ? 1 : 47;
           line = Math.Min(line + 1, 15);
         }
-        Test();
+        DispBuff();
         DispCurrentAddr(16, line + 1, column + 1);
       }
       else
-        Test();
+        DispBuff();
       chDataWork = 0;
     }
 
@@ -1049,7 +1049,7 @@ namespace VS08_FLPRO_V40
         int start = currLine * 17 - 17 + column - 1;
         if (richTextAscii.SelectionStart == start + 1 && richTextAscii.TextLength >= AsciiLength) // a typed character, not Enter or a deleting key
           Module1.buffShow[index] = (byte) richTextAscii.Text[start];
-        Test();
+        DispBuff();
       }
       DispCurrentAddr(TotalLine, Math.Min(currLine, richTextAddr.Lines.Length), column * 3 - 2); // Enter on the last line puts the caret below the view
       richTextData.SelectionLength = 2;
