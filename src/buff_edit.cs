@@ -58,13 +58,13 @@ namespace VS08_FLPRO_V40
     private int AsciiWork = 0;
     private int DataWork = 0;
     private int AsciiWrite = 0;
-    private int AsciiCick = 0;
+    private int AsciiClick = 0;
     private int StatLoad = 0;
     private int chDataWork = 0;
     private int AsciiLength = 0;
     private int ascii_col = 0;
     private int data_col = 0;
-    private byte sel_falsh_key = 0;
+    private byte sel_flash_key = 0;
     private IContainer components = null;
 
     public buff_edit()
@@ -817,7 +817,7 @@ namespace VS08_FLPRO_V40
 
     private void richTextAscii_TextChanged_1(object sender, EventArgs e)
     {
-      if (AsciiCick == 1 || StatLoad == 1 || (DataWork == 1 || chDataWork == 1))
+      if (AsciiClick == 1 || StatLoad == 1 || (DataWork == 1 || chDataWork == 1))
         return;
       if (comboMode.Text == "Edit")
       {
@@ -877,10 +877,10 @@ namespace VS08_FLPRO_V40
         textTotalLine.Text = fromCharIndex1.ToString();
         if (num == 17)
           num = 16;
-        AsciiCick = 1;
+        AsciiClick = 1;
         DispAsciiCurrentAddr(fromCharIndex1, fromCharIndex2, num);
         richTextAscii.SelectionLength = 1;
-        AsciiCick = 0;
+        AsciiClick = 0;
       }
       else
         richTextAscii.BackColor = Color.LightGray;
@@ -953,8 +953,8 @@ namespace VS08_FLPRO_V40
 
     private void tabControl1_Click(object sender, EventArgs e)
     {
-      sel_falsh_key = (byte) tabControl1.SelectedIndex;
-      Module1.buffShow = sel_falsh_key == 0 ? Module1.buffFlash : Module1.buffSecurity;
+      sel_flash_key = (byte) tabControl1.SelectedIndex;
+      Module1.buffShow = sel_flash_key == 0 ? Module1.buffFlash : Module1.buffSecurity;
       Module1.buffCurrentAddr = 0;
       Module1.NewbuffCurrentAddr = 0;
       TextCurrentAddr.Text = " " + Module1.decToHex(0);
