@@ -764,8 +764,7 @@ namespace VS08_FLPRO_V40
       ascii_col = start1;
       data_col = start2;
       Module1.NewbuffCurrentAddr = (uint) index2;
-      string text = Module1.decToHex((int) Module1.NewbuffCurrentAddr);
-      TextCurrentAddr.Text = " " + text;
+      TextCurrentAddr.Text = " " + Module1.decToHex((int) Module1.NewbuffCurrentAddr);
     }
 
     private void buff_edit_FormClosed(object sender, FormClosedEventArgs e)
@@ -778,8 +777,7 @@ namespace VS08_FLPRO_V40
       buffGoto.Text = "Goto Address";
       buffGoto.ShowDialog();
       vScrollBar1.Value = (int) Module1.NewbuffCurrentAddr;
-      string text = Module1.decToHex((int) Module1.NewbuffCurrentAddr);
-      TextCurrentAddr.Text = " " + text;
+      TextCurrentAddr.Text = " " + Module1.decToHex((int) Module1.NewbuffCurrentAddr);
     }
 
     private void comboMode_SelectedIndexChanged(object sender, EventArgs e)
@@ -822,38 +820,34 @@ namespace VS08_FLPRO_V40
       if (comboMode.Text == "Edit")
       {
         int firstCharIndexOfCurrentLine = richTextAscii.GetFirstCharIndexOfCurrentLine();
-        int fromCharIndex1 = richTextAscii.GetLineFromCharIndex(richTextAscii.TextLength) + 1;
-        int fromCharIndex2 = richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-        int start = richTextAscii.SelectionStart - firstCharIndexOfCurrentLine + 1;
-        int num1 = start - 1;
-        if (num1 <= 0)
-          num1 = 1;
-        textLine.Text = fromCharIndex2.ToString();
-        textColnum.Text = num1.ToString();
-        textTotalLine.Text = fromCharIndex1.ToString();
-        int num2 = fromCharIndex2 * 17 - 17 + num1;
+        int totalLine = richTextAscii.GetLineFromCharIndex(richTextAscii.TextLength) + 1;
+        int currLine = richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+        int column = richTextAscii.SelectionStart - firstCharIndexOfCurrentLine;
+        if (column <= 0)
+          column = 1;
+        textLine.Text = currLine.ToString();
+        textColnum.Text = column.ToString();
+        textTotalLine.Text = totalLine.ToString();
         AsciiWrite = 1;
-        if (num1 == 16)
+        if (column == 16)
         {
-          DispAsciiCurrentAddr(fromCharIndex1, fromCharIndex2, num1);
-          int num3 = 1;
-          int num4 = fromCharIndex2 + 1;
-          if (num4 >= 17)
+          DispAsciiCurrentAddr(totalLine, currLine, column);
+          int nextLine = currLine + 1;
+          if (nextLine >= 17)
           {
             AsciiWrite = 0;
             return;
           }
-          int num5 = num4 * 17 - 17;
           AsciiWrite = 0;
-          DispAsciiCurrentAddr(fromCharIndex1, num4, num3);
-          richTextAscii.SelectionStart = num5;
+          DispAsciiCurrentAddr(totalLine, nextLine, 1);
+          richTextAscii.SelectionStart = nextLine * 17 - 17;
           richTextAscii.SelectionLength = 1;
           AsciiWrite = 0;
         }
         else
         {
-          DispAsciiCurrentAddr(fromCharIndex1, fromCharIndex2, num1);
-          richTextAscii.SelectionStart = num2;
+          DispAsciiCurrentAddr(totalLine, currLine, column);
+          richTextAscii.SelectionStart = currLine * 17 - 17 + column;
           richTextAscii.SelectionLength = 1;
           AsciiWrite = 0;
         }
@@ -869,16 +863,16 @@ namespace VS08_FLPRO_V40
       if (comboMode.Text == "Edit")
       {
         int firstCharIndexOfCurrentLine = richTextAscii.GetFirstCharIndexOfCurrentLine();
-        int fromCharIndex1 = richTextAscii.GetLineFromCharIndex(richTextAscii.TextLength) + 1;
-        int fromCharIndex2 = richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-        int num = richTextAscii.SelectionStart - firstCharIndexOfCurrentLine + 1;
-        textLine.Text = fromCharIndex2.ToString();
-        textColnum.Text = num.ToString();
-        textTotalLine.Text = fromCharIndex1.ToString();
-        if (num == 17)
-          num = 16;
+        int totalLine = richTextAscii.GetLineFromCharIndex(richTextAscii.TextLength) + 1;
+        int currLine = richTextAscii.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+        int column = richTextAscii.SelectionStart - firstCharIndexOfCurrentLine + 1;
+        textLine.Text = currLine.ToString();
+        textColnum.Text = column.ToString();
+        textTotalLine.Text = totalLine.ToString();
+        if (column == 17)
+          column = 16;
         AsciiClick = 1;
-        DispAsciiCurrentAddr(fromCharIndex1, fromCharIndex2, num);
+        DispAsciiCurrentAddr(totalLine, currLine, column);
         richTextAscii.SelectionLength = 1;
         AsciiClick = 0;
       }
@@ -896,19 +890,19 @@ namespace VS08_FLPRO_V40
       {
         richTextData.BackColor = richTextAscii.BackColor;
         int firstCharIndexOfCurrentLine = richTextData.GetFirstCharIndexOfCurrentLine();
-        int fromCharIndex1 = richTextData.GetLineFromCharIndex(richTextData.TextLength) + 1;
-        int fromCharIndex2 = richTextData.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
-        int start = richTextData.SelectionStart - firstCharIndexOfCurrentLine + 1;
-        textLine.Text = fromCharIndex2.ToString();
-        textColnum.Text = start.ToString();
-        textTotalLine.Text = fromCharIndex1.ToString();
-        if (start == 49)
-          start = 48;
+        int totalLine = richTextData.GetLineFromCharIndex(richTextData.TextLength) + 1;
+        int currLine = richTextData.GetLineFromCharIndex(firstCharIndexOfCurrentLine) + 1;
+        int column = richTextData.SelectionStart - firstCharIndexOfCurrentLine + 1;
+        textLine.Text = currLine.ToString();
+        textColnum.Text = column.ToString();
+        textTotalLine.Text = totalLine.ToString();
+        if (column == 49)
+          column = 48;
         Module1.LoadBufTrue = 1;
         richTextData.SelectionStart = data_col;
         richTextData.SelectionLength = 2;
         richTextData.SelectionBackColor = Color.White;
-        DispCurrentAddr(fromCharIndex1, fromCharIndex2, start);
+        DispCurrentAddr(totalLine, currLine, column);
         richTextData.SelectionLength = 1;
       }
       else
@@ -995,15 +989,15 @@ namespace VS08_FLPRO_V40
 
     private void vScrollBar1_ValueChanged_1(object sender, EventArgs e)
     {
-      int num = Math.Min(vScrollBar1.Value, Module1.buffShow.Length - 256);
-      Module1.buffCurrentAddr = (uint) (Math.Max(num, 0) / 16 * 16);
+      int addr = Math.Min(vScrollBar1.Value, Module1.buffShow.Length - 256);
+      Module1.buffCurrentAddr = (uint) (Math.Max(addr, 0) / 16 * 16);
       timer1_Tick(sender, e);
     }
 
     private void richTextData_MouseWheel(object sender, MouseEventArgs e)
     {
-      int num = Math.Min(vScrollBar1.Value - e.Delta / 120 * 16, vScrollBar1.Maximum - vScrollBar1.LargeChange + 1);
-      vScrollBar1.Value = Math.Max(num, vScrollBar1.Minimum);
+      int value = Math.Min(vScrollBar1.Value - e.Delta / 120 * 16, vScrollBar1.Maximum - vScrollBar1.LargeChange + 1);
+      vScrollBar1.Value = Math.Max(value, vScrollBar1.Minimum);
     }
 
     private void richTextData_TextChanged(object sender, EventArgs e)
@@ -1015,17 +1009,17 @@ namespace VS08_FLPRO_V40
       int line = richTextData.GetLineFromCharIndex(start);
       int column = start - richTextData.GetFirstCharIndexFromLine(line);
       int index = (int) Module1.buffCurrentAddr + line * 16 + column / 3;
-      int num = start < 0 ? -1 : "0123456789ABCDEF".IndexOf(char.ToUpper(richTextData.Text[start]));
+      int digit = start < 0 ? -1 : "0123456789ABCDEF".IndexOf(char.ToUpper(richTextData.Text[start]));
       if (column < 48 && index < Module1.buffShow.Length)
       {
-        if (num >= 0 && column % 3 == 2)
+        if (digit >= 0 && column % 3 == 2)
         {
-          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 240 | num);
+          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 240 | digit);
           column += 2;
         }
-        else if (num >= 0)
+        else if (digit >= 0)
         {
-          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 15 | num << 4);
+          Module1.buffShow[index] = (byte) (Module1.buffShow[index] & 15 | digit << 4);
           column = column / 3 * 3 + 2;
         }
         if (column >= 48)
